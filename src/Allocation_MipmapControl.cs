@@ -1,0 +1,37 @@
+/*
+ * Adds ValueOf to the MipmapControl binding: it turns a Java constant name into its managed enum
+ * wrapper by calling the Java static valueOf method.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Support.V8.Renderscript
+{
+	public partial class Allocation
+	{
+		public sealed partial class MipmapControl
+		{
+			public static MipmapControl ValueOf (string value)
+			{
+				var method = IntPtr.Zero;
+				var results = default(IntPtr);
+				// The Java string is a local reference owned here, so the finally block deletes it
+				// whether the call returns or throws.
+				var arg = JNIEnv.NewString (value);
+				try
+				{
+					method = JNIEnv.GetStaticMethodID (Android.Support.V8.Renderscript.Allocation.MipmapControl.class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;");
+
+					results = JNIEnv.CallStaticObjectMethod (Android.Support.V8.Renderscript.Allocation.MipmapControl.class_ref, method, new JValue (arg));
+					if (Android.Runtime.JNIEnv.IsSameObject (results, IntPtr.Zero))
+						return null;
+
+					return Java.Lang.Object.GetObject<MipmapControl> (results, JniHandleOwnership.TransferLocalRef);
+				}
+				finally {
+					JNIEnv.DeleteLocalRef (arg);
+				}
+			}
+		}
+	}
+}
