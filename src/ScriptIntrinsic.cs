@@ -22,7 +22,7 @@ namespace Android.Support.V8.Renderscript {
 		/// <summary>
 		/// Returns its own type so exact-type checks succeed and calls take the virtual path.
 		/// </summary>
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return typeof (ScriptIntrinsicInvoker); }
 		}
 	}

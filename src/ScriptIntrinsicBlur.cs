@@ -57,7 +57,7 @@ namespace Android.Support.V8.Renderscript {
 			get { return class_ref; }
 		}
 
-		protected override Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return typeof (ScriptIntrinsicBlur); }
 		}
 
