@@ -305,6 +305,25 @@ namespace Android.Support.V8.Renderscript {
 		/// </summary>
 		static IntPtr id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I;
 
+		[Register ("copy1DRangeFrom", "(IILandroid/support/v8/renderscript/Allocation;I)V", "GetCopy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_IHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, Allocation data, int dataOff)
+		{
+			if (id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I == IntPtr.Zero)
+				id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(IILandroid/support/v8/renderscript/Allocation;I)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (data);
+				__args [3] = new JValue (dataOff);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFrom_IILandroid_support_v8_renderscript_Allocation_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(IILandroid/support/v8/renderscript/Allocation;I)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the byte[] overload of copy1DRangeFrom. The float, int and short overloads
 		/// that follow differ only in element type.
@@ -338,6 +357,29 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy1DRangeFrom_IIarrayB;
 
+		[Register ("copy1DRangeFrom", "(II[B)V", "GetCopy1DRangeFrom_IIarrayBHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, byte[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayB == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayB = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFrom_IIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[B)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the float[] overload of copy1DRangeFrom.
 		/// </summary>
@@ -362,6 +404,29 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy1DRangeFrom_IIarrayF;
+
+		[Register ("copy1DRangeFrom", "(II[F)V", "GetCopy1DRangeFrom_IIarrayFHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, float[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayF == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayF = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFrom_IIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[F)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the int[] overload of copy1DRangeFrom.
@@ -388,6 +453,29 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy1DRangeFrom_IIarrayI;
 
+		[Register ("copy1DRangeFrom", "(II[I)V", "GetCopy1DRangeFrom_IIarrayIHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, int[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayI == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayI = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFrom_IIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[I)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the short[] overload of copy1DRangeFrom.
 		/// </summary>
@@ -411,6 +499,29 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy1DRangeFrom_IIarrayS;
+
+		[Register ("copy1DRangeFrom", "(II[S)V", "GetCopy1DRangeFrom_IIarraySHandler")]
+		public virtual unsafe void Copy1DRangeFrom (int off, int count, short[] dValue)
+		{
+			if (id_copy1DRangeFrom_IIarrayS == IntPtr.Zero)
+				id_copy1DRangeFrom_IIarrayS = JNIEnv.GetMethodID (class_ref, "copy1DRangeFrom", "(II[S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFrom_IIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFrom", "(II[S)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copy1DRangeFromUnchecked with byte[]. The callback has the same shape as
@@ -438,6 +549,29 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayB;
 
+		[Register ("copy1DRangeFromUnchecked", "(II[B)V", "GetCopy1DRangeFromUnchecked_IIarrayBHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, byte[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayB == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayB = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFromUnchecked_IIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[B)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the float[] overload of copy1DRangeFromUnchecked.
 		/// </summary>
@@ -463,6 +597,29 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayF;
 
+		[Register ("copy1DRangeFromUnchecked", "(II[F)V", "GetCopy1DRangeFromUnchecked_IIarrayFHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, float[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayF == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayF = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFromUnchecked_IIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[F)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the int[] overload of copy1DRangeFromUnchecked.
 		/// </summary>
@@ -486,6 +643,29 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayI;
+
+		[Register ("copy1DRangeFromUnchecked", "(II[I)V", "GetCopy1DRangeFromUnchecked_IIarrayIHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, int[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayI == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayI = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFromUnchecked_IIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[I)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the short[] overload of copy1DRangeFromUnchecked.
@@ -511,6 +691,29 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy1DRangeFromUnchecked_IIarrayS;
+
+		[Register ("copy1DRangeFromUnchecked", "(II[S)V", "GetCopy1DRangeFromUnchecked_IIarraySHandler")]
+		public virtual unsafe void Copy1DRangeFromUnchecked (int off, int count, short[] dValue)
+		{
+			if (id_copy1DRangeFromUnchecked_IIarrayS == IntPtr.Zero)
+				id_copy1DRangeFromUnchecked_IIarrayS = JNIEnv.GetMethodID (class_ref, "copy1DRangeFromUnchecked", "(II[S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (off);
+				__args [1] = new JValue (count);
+				__args [2] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy1DRangeFromUnchecked_IIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy1DRangeFromUnchecked", "(II[S)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the copy2DRangeFrom(int, int, Bitmap) overload.
@@ -538,6 +741,24 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy2DRangeFrom_IILandroid_graphics_Bitmap_;
 
+		[Register ("copy2DRangeFrom", "(IILandroid/graphics/Bitmap;)V", "GetCopy2DRangeFrom_IILandroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, global::Android.Graphics.Bitmap data)
+		{
+			if (id_copy2DRangeFrom_IILandroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_copy2DRangeFrom_IILandroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IILandroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy2DRangeFrom_IILandroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IILandroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the Allocation-to-Allocation 2D copy. Its Action type lists nine
 		/// parameters: environment, this, four ints, the source reference and two more ints.
@@ -563,6 +784,28 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II;
+
+		[Register ("copy2DRangeFrom", "(IIIILandroid/support/v8/renderscript/Allocation;II)V", "GetCopy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_IIHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, Allocation data, int dataXoff, int dataYoff)
+		{
+			if (id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIIILandroid/support/v8/renderscript/Allocation;II)V");
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (data);
+				__args [5] = new JValue (dataXoff);
+				__args [6] = new JValue (dataYoff);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy2DRangeFrom_IIIILandroid_support_v8_renderscript_Allocation_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIIILandroid/support/v8/renderscript/Allocation;II)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the byte[] overload of copy2DRangeFrom; the float, int and short ones
@@ -594,6 +837,31 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayB;
 
+		[Register ("copy2DRangeFrom", "(IIII[B)V", "GetCopy2DRangeFrom_IIIIarrayBHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, byte[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayB == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayB = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[B)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy2DRangeFrom_IIIIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[B)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the float[] overload of copy2DRangeFrom.
 		/// </summary>
@@ -618,6 +886,31 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayF;
+
+		[Register ("copy2DRangeFrom", "(IIII[F)V", "GetCopy2DRangeFrom_IIIIarrayFHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, float[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayF == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayF = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[F)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy2DRangeFrom_IIIIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[F)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the int[] overload of copy2DRangeFrom.
@@ -644,6 +937,31 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayI;
 
+		[Register ("copy2DRangeFrom", "(IIII[I)V", "GetCopy2DRangeFrom_IIIIarrayIHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, int[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayI == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayI = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[I)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy2DRangeFrom_IIIIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[I)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the short[] overload of copy2DRangeFrom.
 		/// </summary>
@@ -668,6 +986,31 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy2DRangeFrom_IIIIarrayS;
+
+		[Register ("copy2DRangeFrom", "(IIII[S)V", "GetCopy2DRangeFrom_IIIIarraySHandler")]
+		public virtual unsafe void Copy2DRangeFrom (int xoff, int yoff, int w, int h, short[] data)
+		{
+			if (id_copy2DRangeFrom_IIIIarrayS == IntPtr.Zero)
+				id_copy2DRangeFrom_IIIIarrayS = JNIEnv.GetMethodID (class_ref, "copy2DRangeFrom", "(IIII[S)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (w);
+				__args [3] = new JValue (h);
+				__args [4] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy2DRangeFrom_IIIIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy2DRangeFrom", "(IIII[S)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the 3D Allocation-to-Allocation copy. With twelve parameters, it is the
@@ -695,6 +1038,31 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III;
 
+		[Register ("copy3DRangeFrom", "(IIIIIILandroid/support/v8/renderscript/Allocation;III)V", "GetCopy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_IIIHandler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, Allocation data, int dataXoff, int dataYoff, int dataZoff)
+		{
+			if (id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIIILandroid/support/v8/renderscript/Allocation;III)V");
+			try {
+				JValue* __args = stackalloc JValue [10];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (data);
+				__args [7] = new JValue (dataXoff);
+				__args [8] = new JValue (dataYoff);
+				__args [9] = new JValue (dataZoff);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy3DRangeFrom_IIIIIILandroid_support_v8_renderscript_Allocation_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIIILandroid/support/v8/renderscript/Allocation;III)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the byte[] overload of copy3DRangeFrom; the float, int and short overloads
 		/// follow it.
@@ -721,6 +1089,33 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy3DRangeFrom_IIIIIIarrayB;
 
+		[Register ("copy3DRangeFrom", "(IIIIII[B)V", "GetCopy3DRangeFrom_IIIIIIarrayBHandler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, byte[] data)
+		{
+			if (id_copy3DRangeFrom_IIIIIIarrayB == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIIarrayB = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIII[B)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy3DRangeFrom_IIIIIIarrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIII[B)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the float[] overload of copy3DRangeFrom.
 		/// </summary>
@@ -744,6 +1139,33 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy3DRangeFrom_IIIIIIarrayF;
+
+		[Register ("copy3DRangeFrom", "(IIIIII[F)V", "GetCopy3DRangeFrom_IIIIIIarrayFHandler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, float[] data)
+		{
+			if (id_copy3DRangeFrom_IIIIIIarrayF == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIIarrayF = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIII[F)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy3DRangeFrom_IIIIIIarrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIII[F)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for the int[] overload of copy3DRangeFrom.
@@ -769,6 +1191,33 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copy3DRangeFrom_IIIIIIarrayI;
 
+		[Register ("copy3DRangeFrom", "(IIIIII[I)V", "GetCopy3DRangeFrom_IIIIIIarrayIHandler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, int[] data)
+		{
+			if (id_copy3DRangeFrom_IIIIIIarrayI == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIIarrayI = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIII[I)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy3DRangeFrom_IIIIIIarrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIII[I)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the short[] overload of copy3DRangeFrom.
 		/// </summary>
@@ -792,6 +1241,33 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copy3DRangeFrom_IIIIIIarrayS;
+
+		[Register ("copy3DRangeFrom", "(IIIIII[S)V", "GetCopy3DRangeFrom_IIIIIIarraySHandler")]
+		public virtual unsafe void Copy3DRangeFrom (int xoff, int yoff, int zoff, int w, int h, int d, short[] data)
+		{
+			if (id_copy3DRangeFrom_IIIIIIarrayS == IntPtr.Zero)
+				id_copy3DRangeFrom_IIIIIIarrayS = JNIEnv.GetMethodID (class_ref, "copy3DRangeFrom", "(IIIIII[S)V");
+			IntPtr native_data = JNIEnv.NewArray (data);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (yoff);
+				__args [2] = new JValue (zoff);
+				__args [3] = new JValue (w);
+				__args [4] = new JValue (h);
+				__args [5] = new JValue (d);
+				__args [6] = new JValue (native_data);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copy3DRangeFrom_IIIIIIarrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copy3DRangeFrom", "(IIIIII[S)V"), __args);
+			} finally {
+				if (data != null) {
+				JNIEnv.CopyArray (native_data, data);
+				JNIEnv.DeleteLocalRef (native_data);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyFrom(Bitmap).
@@ -818,6 +1294,22 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFrom_Landroid_graphics_Bitmap_;
 
+		[Register ("copyFrom", "(Landroid/graphics/Bitmap;)V", "GetCopyFrom_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void CopyFrom (global::Android.Graphics.Bitmap bValue)
+		{
+			if (id_copyFrom_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_copyFrom_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyFrom(Allocation).
 		/// </summary>
@@ -840,6 +1332,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copyFrom_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("copyFrom", "(Landroid/support/v8/renderscript/Allocation;)V", "GetCopyFrom_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void CopyFrom (Allocation aValue)
+		{
+			if (id_copyFrom_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_copyFrom_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (aValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyFrom(BaseObj[]), the only object-array overload in this class.
@@ -868,6 +1376,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_;
 
+		[Register ("copyFrom", "([Landroid/support/v8/renderscript/BaseObj;)V", "GetCopyFrom_arrayLandroid_support_v8_renderscript_BaseObj_Handler")]
+		public virtual unsafe void CopyFrom (BaseObj[] dValue)
+		{
+			if (id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_ == IntPtr.Zero)
+				id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_ = JNIEnv.GetMethodID (class_ref, "copyFrom", "([Landroid/support/v8/renderscript/BaseObj;)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_arrayLandroid_support_v8_renderscript_BaseObj_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([Landroid/support/v8/renderscript/BaseObj;)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyFrom(byte[]); the float, int and short overloads follow it.
 		/// </summary>
@@ -894,6 +1423,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFrom_arrayB;
 
+		[Register ("copyFrom", "([B)V", "GetCopyFrom_arrayBHandler")]
+		public virtual unsafe void CopyFrom (byte[] dValue)
+		{
+			if (id_copyFrom_arrayB == IntPtr.Zero)
+				id_copyFrom_arrayB = JNIEnv.GetMethodID (class_ref, "copyFrom", "([B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([B)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyFrom(float[]).
 		/// </summary>
@@ -917,6 +1467,27 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copyFrom_arrayF;
+
+		[Register ("copyFrom", "([F)V", "GetCopyFrom_arrayFHandler")]
+		public virtual unsafe void CopyFrom (float[] dValue)
+		{
+			if (id_copyFrom_arrayF == IntPtr.Zero)
+				id_copyFrom_arrayF = JNIEnv.GetMethodID (class_ref, "copyFrom", "([F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([F)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyFrom(int[]).
@@ -942,6 +1513,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFrom_arrayI;
 
+		[Register ("copyFrom", "([I)V", "GetCopyFrom_arrayIHandler")]
+		public virtual unsafe void CopyFrom (int[] dValue)
+		{
+			if (id_copyFrom_arrayI == IntPtr.Zero)
+				id_copyFrom_arrayI = JNIEnv.GetMethodID (class_ref, "copyFrom", "([I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([I)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyFrom(short[]).
 		/// </summary>
@@ -965,6 +1557,27 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copyFrom_arrayS;
+
+		[Register ("copyFrom", "([S)V", "GetCopyFrom_arraySHandler")]
+		public virtual unsafe void CopyFrom (short[] dValue)
+		{
+			if (id_copyFrom_arrayS == IntPtr.Zero)
+				id_copyFrom_arrayS = JNIEnv.GetMethodID (class_ref, "copyFrom", "([S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFrom_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFrom", "([S)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyFromUnchecked(byte[]); the float, int and short overloads follow it.
@@ -991,6 +1604,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFromUnchecked_arrayB;
 
+		[Register ("copyFromUnchecked", "([B)V", "GetCopyFromUnchecked_arrayBHandler")]
+		public virtual unsafe void CopyFromUnchecked (byte[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayB == IntPtr.Zero)
+				id_copyFromUnchecked_arrayB = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFromUnchecked_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([B)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyFromUnchecked(float[]).
 		/// </summary>
@@ -1015,6 +1649,27 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copyFromUnchecked_arrayF;
+
+		[Register ("copyFromUnchecked", "([F)V", "GetCopyFromUnchecked_arrayFHandler")]
+		public virtual unsafe void CopyFromUnchecked (float[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayF == IntPtr.Zero)
+				id_copyFromUnchecked_arrayF = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFromUnchecked_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([F)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyFromUnchecked(int[]).
@@ -1041,6 +1696,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFromUnchecked_arrayI;
 
+		[Register ("copyFromUnchecked", "([I)V", "GetCopyFromUnchecked_arrayIHandler")]
+		public virtual unsafe void CopyFromUnchecked (int[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayI == IntPtr.Zero)
+				id_copyFromUnchecked_arrayI = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFromUnchecked_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([I)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyFromUnchecked(short[]).
 		/// </summary>
@@ -1066,6 +1742,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyFromUnchecked_arrayS;
 
+		[Register ("copyFromUnchecked", "([S)V", "GetCopyFromUnchecked_arraySHandler")]
+		public virtual unsafe void CopyFromUnchecked (short[] dValue)
+		{
+			if (id_copyFromUnchecked_arrayS == IntPtr.Zero)
+				id_copyFromUnchecked_arrayS = JNIEnv.GetMethodID (class_ref, "copyFromUnchecked", "([S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyFromUnchecked_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyFromUnchecked", "([S)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyTo(Bitmap).
 		/// </summary>
@@ -1090,6 +1787,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copyTo_Landroid_graphics_Bitmap_;
+
+		[Register ("copyTo", "(Landroid/graphics/Bitmap;)V", "GetCopyTo_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void CopyTo (global::Android.Graphics.Bitmap bValue)
+		{
+			if (id_copyTo_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_copyTo_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "copyTo", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (bValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyTo_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyTo(byte[]); the float, int and short overloads follow it.
@@ -1117,6 +1830,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyTo_arrayB;
 
+		[Register ("copyTo", "([B)V", "GetCopyTo_arrayBHandler")]
+		public virtual unsafe void CopyTo (byte[] dValue)
+		{
+			if (id_copyTo_arrayB == IntPtr.Zero)
+				id_copyTo_arrayB = JNIEnv.GetMethodID (class_ref, "copyTo", "([B)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyTo_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([B)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyTo(float[]).
 		/// </summary>
@@ -1141,6 +1875,27 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_copyTo_arrayF;
+
+		[Register ("copyTo", "([F)V", "GetCopyTo_arrayFHandler")]
+		public virtual unsafe void CopyTo (float[] dValue)
+		{
+			if (id_copyTo_arrayF == IntPtr.Zero)
+				id_copyTo_arrayF = JNIEnv.GetMethodID (class_ref, "copyTo", "([F)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyTo_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([F)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
 
 		/// <summary>
 		/// Delegate for copyTo(int[]).
@@ -1167,6 +1922,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyTo_arrayI;
 
+		[Register ("copyTo", "([I)V", "GetCopyTo_arrayIHandler")]
+		public virtual unsafe void CopyTo (int[] dValue)
+		{
+			if (id_copyTo_arrayI == IntPtr.Zero)
+				id_copyTo_arrayI = JNIEnv.GetMethodID (class_ref, "copyTo", "([I)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyTo_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([I)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Delegate for copyTo(short[]).
 		/// </summary>
@@ -1192,25 +1968,271 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_copyTo_arrayS;
 
+		[Register ("copyTo", "([S)V", "GetCopyTo_arraySHandler")]
+		public virtual unsafe void CopyTo (short[] dValue)
+		{
+			if (id_copyTo_arrayS == IntPtr.Zero)
+				id_copyTo_arrayS = JNIEnv.GetMethodID (class_ref, "copyTo", "([S)V");
+			IntPtr native_dValue = JNIEnv.NewArray (dValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_dValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_copyTo_arrayS, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "copyTo", "([S)V"), __args);
+			} finally {
+				if (dValue != null) {
+				JNIEnv.CopyArray (native_dValue, dValue);
+				JNIEnv.DeleteLocalRef (native_dValue);
+			}
+			}
+		}
+
 		/// <summary>
 		/// Method-ID slots for the static create* factory overloads. Each name spells out the Java
 		/// parameter types, so overloads such as createSized with one or two trailing ints get
 		/// separate slots.
 		/// </summary>
 		static IntPtr id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_;
+
+		[Register ("createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateCubemapFromBitmap (RenderScript rs, global::Android.Graphics.Bitmap b)
+		{
+			if (id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I;
+
+		[Register ("createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateCubemapFromBitmap (RenderScript rs, global::Android.Graphics.Bitmap b, Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				__args [2] = new JValue (mips);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createCubemapFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_;
+
+		[Register ("createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateCubemapFromCubeFaces (RenderScript rs, global::Android.Graphics.Bitmap xpos, global::Android.Graphics.Bitmap xneg, global::Android.Graphics.Bitmap ypos, global::Android.Graphics.Bitmap yneg, global::Android.Graphics.Bitmap zpos, global::Android.Graphics.Bitmap zneg)
+		{
+			if (id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_ = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (xpos);
+				__args [2] = new JValue (xneg);
+				__args [3] = new JValue (ypos);
+				__args [4] = new JValue (yneg);
+				__args [5] = new JValue (zpos);
+				__args [6] = new JValue (zneg);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I;
+
+		[Register ("createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateCubemapFromCubeFaces (RenderScript rs, global::Android.Graphics.Bitmap xpos, global::Android.Graphics.Bitmap xneg, global::Android.Graphics.Bitmap ypos, global::Android.Graphics.Bitmap yneg, global::Android.Graphics.Bitmap zpos, global::Android.Graphics.Bitmap zneg, Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createCubemapFromCubeFaces", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [9];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (xpos);
+				__args [2] = new JValue (xneg);
+				__args [3] = new JValue (ypos);
+				__args [4] = new JValue (yneg);
+				__args [5] = new JValue (zpos);
+				__args [6] = new JValue (zneg);
+				__args [7] = new JValue (mips);
+				__args [8] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createCubemapFromCubeFaces_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_;
+
+		[Register ("createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateFromBitmap (RenderScript rs, global::Android.Graphics.Bitmap b)
+		{
+			if (id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_ = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I;
+
+		[Register ("createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateFromBitmap (RenderScript rs, global::Android.Graphics.Bitmap b, Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmap", "(Landroid/support/v8/renderscript/RenderScript;Landroid/graphics/Bitmap;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (b);
+				__args [2] = new JValue (mips);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createFromBitmap_Landroid_support_v8_renderscript_RenderScript_Landroid_graphics_Bitmap_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I;
+
+		[Register ("createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateFromBitmapResource (RenderScript rs, global::Android.Content.Res.Resources res, int id)
+		{
+			if (id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I == IntPtr.Zero)
+				id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (res);
+				__args [2] = new JValue (id);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I;
+
+		[Register ("createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;ILandroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateFromBitmapResource (RenderScript rs, global::Android.Content.Res.Resources res, int id, Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createFromBitmapResource", "(Landroid/support/v8/renderscript/RenderScript;Landroid/content/res/Resources;ILandroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (res);
+				__args [2] = new JValue (id);
+				__args [3] = new JValue (mips);
+				__args [4] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createFromBitmapResource_Landroid_support_v8_renderscript_RenderScript_Landroid_content_res_Resources_ILandroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I;
+
+		[Register ("createFromString", "(Landroid/support/v8/renderscript/RenderScript;Ljava/lang/String;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateFromString (RenderScript rs, string str, int usage)
+		{
+			if (id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I == IntPtr.Zero)
+				id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "createFromString", "(Landroid/support/v8/renderscript/RenderScript;Ljava/lang/String;I)Landroid/support/v8/renderscript/Allocation;");
+			IntPtr native_str = JNIEnv.NewString (str);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (native_str);
+				__args [2] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createFromString_Landroid_support_v8_renderscript_RenderScript_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_str);
+			}
+		}
 		static IntPtr id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I;
+
+		[Register ("createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateSized (RenderScript rs, Element e, int count)
+		{
+			if (id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I == IntPtr.Zero)
+				id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I = JNIEnv.GetStaticMethodID (class_ref, "createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (count);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II;
+
+		[Register ("createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;II)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateSized (RenderScript rs, Element e, int count, int usage)
+		{
+			if (id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II == IntPtr.Zero)
+				id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II = JNIEnv.GetStaticMethodID (class_ref, "createSized", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;II)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				__args [2] = new JValue (count);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createSized_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_;
+
+		[Register ("createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateTyped (RenderScript rs, Type type)
+		{
+			if (id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_ == IntPtr.Zero)
+				id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_ = JNIEnv.GetStaticMethodID (class_ref, "createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (type);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I;
+
+		[Register ("createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateTyped (RenderScript rs, Type type, Allocation.MipmapControl mips, int usage)
+		{
+			if (id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I == IntPtr.Zero)
+				id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I = JNIEnv.GetStaticMethodID (class_ref, "createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Allocation$MipmapControl;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (type);
+				__args [2] = new JValue (mips);
+				__args [3] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Allocation_MipmapControl_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I;
+
+		[Register ("createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;I)Landroid/support/v8/renderscript/Allocation;", "")]
+		public static unsafe Allocation CreateTyped (RenderScript rs, Type type, int usage)
+		{
+			if (id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I == IntPtr.Zero)
+				id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I = JNIEnv.GetStaticMethodID (class_ref, "createTyped", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Type;I)Landroid/support/v8/renderscript/Allocation;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (type);
+				__args [2] = new JValue (usage);
+				return global::Java.Lang.Object.GetObject<Allocation> (JNIEnv.CallStaticObjectMethod (class_ref, id_createTyped_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Type_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for n_GenerateMipmaps, created once and reused.
@@ -1404,6 +2426,23 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_;
 
+		[Register ("setFromFieldPacker", "(ILandroid/support/v8/renderscript/FieldPacker;)V", "GetSetFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_Handler")]
+		public virtual unsafe void SetFromFieldPacker (int xoff, FieldPacker fp)
+		{
+			if (id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_ == IntPtr.Zero)
+				id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_ = JNIEnv.GetMethodID (class_ref, "setFromFieldPacker", "(ILandroid/support/v8/renderscript/FieldPacker;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (fp);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFromFieldPacker_ILandroid_support_v8_renderscript_FieldPacker_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFromFieldPacker", "(ILandroid/support/v8/renderscript/FieldPacker;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate for the two-int setFromFieldPacker overload, kept apart from the one-int
 		/// overload by its field name.
@@ -1429,6 +2468,24 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_;
 
+		[Register ("setFromFieldPacker", "(IILandroid/support/v8/renderscript/FieldPacker;)V", "GetSetFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_Handler")]
+		public virtual unsafe void SetFromFieldPacker (int xoff, int component_number, FieldPacker fp)
+		{
+			if (id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_ == IntPtr.Zero)
+				id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_ = JNIEnv.GetMethodID (class_ref, "setFromFieldPacker", "(IILandroid/support/v8/renderscript/FieldPacker;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (xoff);
+				__args [1] = new JValue (component_number);
+				__args [2] = new JValue (fp);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFromFieldPacker_IILandroid_support_v8_renderscript_FieldPacker_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFromFieldPacker", "(IILandroid/support/v8/renderscript/FieldPacker;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Delegate for syncAll(int).
 		/// </summary>
@@ -1452,6 +2509,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_syncAll_I;
+
+		[Register ("syncAll", "(I)V", "GetSyncAll_IHandler")]
+		public virtual unsafe void SyncAll (int srcLocation)
+		{
+			if (id_syncAll_I == IntPtr.Zero)
+				id_syncAll_I = JNIEnv.GetMethodID (class_ref, "syncAll", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (srcLocation);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_syncAll_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "syncAll", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		[Register ("android/support/v8/renderscript/Allocation$MipmapControl", DoNotGenerateAcw=true)]
 		public sealed partial class MipmapControl : Java.Lang.Enum {

@@ -108,6 +108,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addBoolean_Z;
 		static IntPtr id_addBoolean_Z;
 
+		[Register ("addBoolean", "(Z)V", "GetAddBoolean_ZHandler")]
+		public virtual unsafe void AddBoolean (bool vValue)
+		{
+			if (id_addBoolean_Z == IntPtr.Zero)
+				id_addBoolean_Z = JNIEnv.GetMethodID (class_ref, "addBoolean", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addBoolean_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addBoolean", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// This follows the pattern of GetGetPosHandler. The name must match the connector string
 		/// in the RegisterAttribute of the managed AddBoolean.
@@ -137,6 +153,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addF32_Landroid_support_v8_renderscript_Float2_;
 		static IntPtr id_addF32_Landroid_support_v8_renderscript_Float2_;
 
+		[Register ("addF32", "(Landroid/support/v8/renderscript/Float2;)V", "GetAddF32_Landroid_support_v8_renderscript_Float2_Handler")]
+		public virtual unsafe void AddF32 (Float2 vValue)
+		{
+			if (id_addF32_Landroid_support_v8_renderscript_Float2_ == IntPtr.Zero)
+				id_addF32_Landroid_support_v8_renderscript_Float2_ = JNIEnv.GetMethodID (class_ref, "addF32", "(Landroid/support/v8/renderscript/Float2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF32_Landroid_support_v8_renderscript_Float2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(Landroid/support/v8/renderscript/Float2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddF32_Landroid_support_v8_renderscript_Float2_Handler ()
 		{
 			if (cb_addF32_Landroid_support_v8_renderscript_Float2_ == null)
@@ -156,6 +188,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addF32_Landroid_support_v8_renderscript_Float3_;
 		static IntPtr id_addF32_Landroid_support_v8_renderscript_Float3_;
 
+		[Register ("addF32", "(Landroid/support/v8/renderscript/Float3;)V", "GetAddF32_Landroid_support_v8_renderscript_Float3_Handler")]
+		public virtual unsafe void AddF32 (Float3 vValue)
+		{
+			if (id_addF32_Landroid_support_v8_renderscript_Float3_ == IntPtr.Zero)
+				id_addF32_Landroid_support_v8_renderscript_Float3_ = JNIEnv.GetMethodID (class_ref, "addF32", "(Landroid/support/v8/renderscript/Float3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF32_Landroid_support_v8_renderscript_Float3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(Landroid/support/v8/renderscript/Float3;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddF32_Landroid_support_v8_renderscript_Float3_Handler ()
 		{
 			if (cb_addF32_Landroid_support_v8_renderscript_Float3_ == null)
@@ -173,6 +221,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addF32_Landroid_support_v8_renderscript_Float4_;
 		static IntPtr id_addF32_Landroid_support_v8_renderscript_Float4_;
 
+		[Register ("addF32", "(Landroid/support/v8/renderscript/Float4;)V", "GetAddF32_Landroid_support_v8_renderscript_Float4_Handler")]
+		public virtual unsafe void AddF32 (Float4 vValue)
+		{
+			if (id_addF32_Landroid_support_v8_renderscript_Float4_ == IntPtr.Zero)
+				id_addF32_Landroid_support_v8_renderscript_Float4_ = JNIEnv.GetMethodID (class_ref, "addF32", "(Landroid/support/v8/renderscript/Float4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF32_Landroid_support_v8_renderscript_Float4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(Landroid/support/v8/renderscript/Float4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddF32_Landroid_support_v8_renderscript_Float4_Handler ()
 		{
 			if (cb_addF32_Landroid_support_v8_renderscript_Float4_ == null)
@@ -189,6 +253,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addF32_F;
 		static IntPtr id_addF32_F;
+
+		[Register ("addF32", "(F)V", "GetAddF32_FHandler")]
+		public virtual unsafe void AddF32 (float vValue)
+		{
+			if (id_addF32_F == IntPtr.Zero)
+				id_addF32_F = JNIEnv.GetMethodID (class_ref, "addF32", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF32_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF32", "(F)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddF32_FHandler ()
 		{
@@ -210,6 +290,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addF64_Landroid_support_v8_renderscript_Double2_;
 		static IntPtr id_addF64_Landroid_support_v8_renderscript_Double2_;
 
+		[Register ("addF64", "(Landroid/support/v8/renderscript/Double2;)V", "GetAddF64_Landroid_support_v8_renderscript_Double2_Handler")]
+		public virtual unsafe void AddF64 (Double2 vValue)
+		{
+			if (id_addF64_Landroid_support_v8_renderscript_Double2_ == IntPtr.Zero)
+				id_addF64_Landroid_support_v8_renderscript_Double2_ = JNIEnv.GetMethodID (class_ref, "addF64", "(Landroid/support/v8/renderscript/Double2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF64_Landroid_support_v8_renderscript_Double2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(Landroid/support/v8/renderscript/Double2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddF64_Landroid_support_v8_renderscript_Double2_Handler ()
 		{
 			if (cb_addF64_Landroid_support_v8_renderscript_Double2_ == null)
@@ -226,6 +322,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addF64_Landroid_support_v8_renderscript_Double3_;
 		static IntPtr id_addF64_Landroid_support_v8_renderscript_Double3_;
+
+		[Register ("addF64", "(Landroid/support/v8/renderscript/Double3;)V", "GetAddF64_Landroid_support_v8_renderscript_Double3_Handler")]
+		public virtual unsafe void AddF64 (Double3 vValue)
+		{
+			if (id_addF64_Landroid_support_v8_renderscript_Double3_ == IntPtr.Zero)
+				id_addF64_Landroid_support_v8_renderscript_Double3_ = JNIEnv.GetMethodID (class_ref, "addF64", "(Landroid/support/v8/renderscript/Double3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF64_Landroid_support_v8_renderscript_Double3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(Landroid/support/v8/renderscript/Double3;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddF64_Landroid_support_v8_renderscript_Double3_Handler ()
 		{
@@ -244,6 +356,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addF64_Landroid_support_v8_renderscript_Double4_;
 		static IntPtr id_addF64_Landroid_support_v8_renderscript_Double4_;
 
+		[Register ("addF64", "(Landroid/support/v8/renderscript/Double4;)V", "GetAddF64_Landroid_support_v8_renderscript_Double4_Handler")]
+		public virtual unsafe void AddF64 (Double4 vValue)
+		{
+			if (id_addF64_Landroid_support_v8_renderscript_Double4_ == IntPtr.Zero)
+				id_addF64_Landroid_support_v8_renderscript_Double4_ = JNIEnv.GetMethodID (class_ref, "addF64", "(Landroid/support/v8/renderscript/Double4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF64_Landroid_support_v8_renderscript_Double4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(Landroid/support/v8/renderscript/Double4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddF64_Landroid_support_v8_renderscript_Double4_Handler ()
 		{
 			if (cb_addF64_Landroid_support_v8_renderscript_Double4_ == null)
@@ -260,6 +388,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addF64_D;
 		static IntPtr id_addF64_D;
+
+		[Register ("addF64", "(D)V", "GetAddF64_DHandler")]
+		public virtual unsafe void AddF64 (double vValue)
+		{
+			if (id_addF64_D == IntPtr.Zero)
+				id_addF64_D = JNIEnv.GetMethodID (class_ref, "addF64", "(D)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addF64_D, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addF64", "(D)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddF64_DHandler ()
 		{
@@ -281,6 +425,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI16_Landroid_support_v8_renderscript_Short2_;
 		static IntPtr id_addI16_Landroid_support_v8_renderscript_Short2_;
 
+		[Register ("addI16", "(Landroid/support/v8/renderscript/Short2;)V", "GetAddI16_Landroid_support_v8_renderscript_Short2_Handler")]
+		public virtual unsafe void AddI16 (Short2 vValue)
+		{
+			if (id_addI16_Landroid_support_v8_renderscript_Short2_ == IntPtr.Zero)
+				id_addI16_Landroid_support_v8_renderscript_Short2_ = JNIEnv.GetMethodID (class_ref, "addI16", "(Landroid/support/v8/renderscript/Short2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI16_Landroid_support_v8_renderscript_Short2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(Landroid/support/v8/renderscript/Short2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI16_Landroid_support_v8_renderscript_Short2_Handler ()
 		{
 			if (cb_addI16_Landroid_support_v8_renderscript_Short2_ == null)
@@ -300,6 +460,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI16_Landroid_support_v8_renderscript_Short3_;
 		static IntPtr id_addI16_Landroid_support_v8_renderscript_Short3_;
 
+		[Register ("addI16", "(Landroid/support/v8/renderscript/Short3;)V", "GetAddI16_Landroid_support_v8_renderscript_Short3_Handler")]
+		public virtual unsafe void AddI16 (Short3 vValue)
+		{
+			if (id_addI16_Landroid_support_v8_renderscript_Short3_ == IntPtr.Zero)
+				id_addI16_Landroid_support_v8_renderscript_Short3_ = JNIEnv.GetMethodID (class_ref, "addI16", "(Landroid/support/v8/renderscript/Short3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI16_Landroid_support_v8_renderscript_Short3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(Landroid/support/v8/renderscript/Short3;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI16_Landroid_support_v8_renderscript_Short3_Handler ()
 		{
 			if (cb_addI16_Landroid_support_v8_renderscript_Short3_ == null)
@@ -317,6 +493,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI16_Landroid_support_v8_renderscript_Short4_;
 		static IntPtr id_addI16_Landroid_support_v8_renderscript_Short4_;
 
+		[Register ("addI16", "(Landroid/support/v8/renderscript/Short4;)V", "GetAddI16_Landroid_support_v8_renderscript_Short4_Handler")]
+		public virtual unsafe void AddI16 (Short4 vValue)
+		{
+			if (id_addI16_Landroid_support_v8_renderscript_Short4_ == IntPtr.Zero)
+				id_addI16_Landroid_support_v8_renderscript_Short4_ = JNIEnv.GetMethodID (class_ref, "addI16", "(Landroid/support/v8/renderscript/Short4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI16_Landroid_support_v8_renderscript_Short4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(Landroid/support/v8/renderscript/Short4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI16_Landroid_support_v8_renderscript_Short4_Handler ()
 		{
 			if (cb_addI16_Landroid_support_v8_renderscript_Short4_ == null)
@@ -333,6 +525,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addI16_S;
 		static IntPtr id_addI16_S;
+
+		[Register ("addI16", "(S)V", "GetAddI16_SHandler")]
+		public virtual unsafe void AddI16 (short vValue)
+		{
+			if (id_addI16_S == IntPtr.Zero)
+				id_addI16_S = JNIEnv.GetMethodID (class_ref, "addI16", "(S)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI16_S, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI16", "(S)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddI16_SHandler ()
 		{
@@ -354,6 +562,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI32_Landroid_support_v8_renderscript_Int2_;
 		static IntPtr id_addI32_Landroid_support_v8_renderscript_Int2_;
 
+		[Register ("addI32", "(Landroid/support/v8/renderscript/Int2;)V", "GetAddI32_Landroid_support_v8_renderscript_Int2_Handler")]
+		public virtual unsafe void AddI32 (Int2 vValue)
+		{
+			if (id_addI32_Landroid_support_v8_renderscript_Int2_ == IntPtr.Zero)
+				id_addI32_Landroid_support_v8_renderscript_Int2_ = JNIEnv.GetMethodID (class_ref, "addI32", "(Landroid/support/v8/renderscript/Int2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI32_Landroid_support_v8_renderscript_Int2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(Landroid/support/v8/renderscript/Int2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI32_Landroid_support_v8_renderscript_Int2_Handler ()
 		{
 			if (cb_addI32_Landroid_support_v8_renderscript_Int2_ == null)
@@ -373,6 +597,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI32_Landroid_support_v8_renderscript_Int3_;
 		static IntPtr id_addI32_Landroid_support_v8_renderscript_Int3_;
 
+		[Register ("addI32", "(Landroid/support/v8/renderscript/Int3;)V", "GetAddI32_Landroid_support_v8_renderscript_Int3_Handler")]
+		public virtual unsafe void AddI32 (Int3 vValue)
+		{
+			if (id_addI32_Landroid_support_v8_renderscript_Int3_ == IntPtr.Zero)
+				id_addI32_Landroid_support_v8_renderscript_Int3_ = JNIEnv.GetMethodID (class_ref, "addI32", "(Landroid/support/v8/renderscript/Int3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI32_Landroid_support_v8_renderscript_Int3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(Landroid/support/v8/renderscript/Int3;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI32_Landroid_support_v8_renderscript_Int3_Handler ()
 		{
 			if (cb_addI32_Landroid_support_v8_renderscript_Int3_ == null)
@@ -390,6 +630,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI32_Landroid_support_v8_renderscript_Int4_;
 		static IntPtr id_addI32_Landroid_support_v8_renderscript_Int4_;
 
+		[Register ("addI32", "(Landroid/support/v8/renderscript/Int4;)V", "GetAddI32_Landroid_support_v8_renderscript_Int4_Handler")]
+		public virtual unsafe void AddI32 (Int4 vValue)
+		{
+			if (id_addI32_Landroid_support_v8_renderscript_Int4_ == IntPtr.Zero)
+				id_addI32_Landroid_support_v8_renderscript_Int4_ = JNIEnv.GetMethodID (class_ref, "addI32", "(Landroid/support/v8/renderscript/Int4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI32_Landroid_support_v8_renderscript_Int4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(Landroid/support/v8/renderscript/Int4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI32_Landroid_support_v8_renderscript_Int4_Handler ()
 		{
 			if (cb_addI32_Landroid_support_v8_renderscript_Int4_ == null)
@@ -406,6 +662,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addI32_I;
 		static IntPtr id_addI32_I;
+
+		[Register ("addI32", "(I)V", "GetAddI32_IHandler")]
+		public virtual unsafe void AddI32 (int vValue)
+		{
+			if (id_addI32_I == IntPtr.Zero)
+				id_addI32_I = JNIEnv.GetMethodID (class_ref, "addI32", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI32_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI32", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddI32_IHandler ()
 		{
@@ -427,6 +699,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI64_Landroid_support_v8_renderscript_Long2_;
 		static IntPtr id_addI64_Landroid_support_v8_renderscript_Long2_;
 
+		[Register ("addI64", "(Landroid/support/v8/renderscript/Long2;)V", "GetAddI64_Landroid_support_v8_renderscript_Long2_Handler")]
+		public virtual unsafe void AddI64 (Long2 vValue)
+		{
+			if (id_addI64_Landroid_support_v8_renderscript_Long2_ == IntPtr.Zero)
+				id_addI64_Landroid_support_v8_renderscript_Long2_ = JNIEnv.GetMethodID (class_ref, "addI64", "(Landroid/support/v8/renderscript/Long2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI64_Landroid_support_v8_renderscript_Long2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(Landroid/support/v8/renderscript/Long2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI64_Landroid_support_v8_renderscript_Long2_Handler ()
 		{
 			if (cb_addI64_Landroid_support_v8_renderscript_Long2_ == null)
@@ -446,6 +734,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI64_Landroid_support_v8_renderscript_Long3_;
 		static IntPtr id_addI64_Landroid_support_v8_renderscript_Long3_;
 
+		[Register ("addI64", "(Landroid/support/v8/renderscript/Long3;)V", "GetAddI64_Landroid_support_v8_renderscript_Long3_Handler")]
+		public virtual unsafe void AddI64 (Long3 vValue)
+		{
+			if (id_addI64_Landroid_support_v8_renderscript_Long3_ == IntPtr.Zero)
+				id_addI64_Landroid_support_v8_renderscript_Long3_ = JNIEnv.GetMethodID (class_ref, "addI64", "(Landroid/support/v8/renderscript/Long3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI64_Landroid_support_v8_renderscript_Long3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(Landroid/support/v8/renderscript/Long3;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI64_Landroid_support_v8_renderscript_Long3_Handler ()
 		{
 			if (cb_addI64_Landroid_support_v8_renderscript_Long3_ == null)
@@ -463,6 +767,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI64_Landroid_support_v8_renderscript_Long4_;
 		static IntPtr id_addI64_Landroid_support_v8_renderscript_Long4_;
 
+		[Register ("addI64", "(Landroid/support/v8/renderscript/Long4;)V", "GetAddI64_Landroid_support_v8_renderscript_Long4_Handler")]
+		public virtual unsafe void AddI64 (Long4 vValue)
+		{
+			if (id_addI64_Landroid_support_v8_renderscript_Long4_ == IntPtr.Zero)
+				id_addI64_Landroid_support_v8_renderscript_Long4_ = JNIEnv.GetMethodID (class_ref, "addI64", "(Landroid/support/v8/renderscript/Long4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI64_Landroid_support_v8_renderscript_Long4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(Landroid/support/v8/renderscript/Long4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI64_Landroid_support_v8_renderscript_Long4_Handler ()
 		{
 			if (cb_addI64_Landroid_support_v8_renderscript_Long4_ == null)
@@ -479,6 +799,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addI64_J;
 		static IntPtr id_addI64_J;
+
+		[Register ("addI64", "(J)V", "GetAddI64_JHandler")]
+		public virtual unsafe void AddI64 (long vValue)
+		{
+			if (id_addI64_J == IntPtr.Zero)
+				id_addI64_J = JNIEnv.GetMethodID (class_ref, "addI64", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI64_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI64", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddI64_JHandler ()
 		{
@@ -500,6 +836,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI8_Landroid_support_v8_renderscript_Byte2_;
 		static IntPtr id_addI8_Landroid_support_v8_renderscript_Byte2_;
 
+		[Register ("addI8", "(Landroid/support/v8/renderscript/Byte2;)V", "GetAddI8_Landroid_support_v8_renderscript_Byte2_Handler")]
+		public virtual unsafe void AddI8 (Byte2 vValue)
+		{
+			if (id_addI8_Landroid_support_v8_renderscript_Byte2_ == IntPtr.Zero)
+				id_addI8_Landroid_support_v8_renderscript_Byte2_ = JNIEnv.GetMethodID (class_ref, "addI8", "(Landroid/support/v8/renderscript/Byte2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI8_Landroid_support_v8_renderscript_Byte2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(Landroid/support/v8/renderscript/Byte2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI8_Landroid_support_v8_renderscript_Byte2_Handler ()
 		{
 			if (cb_addI8_Landroid_support_v8_renderscript_Byte2_ == null)
@@ -518,6 +870,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI8_Landroid_support_v8_renderscript_Byte3_;
 		static IntPtr id_addI8_Landroid_support_v8_renderscript_Byte3_;
 
+		[Register ("addI8", "(Landroid/support/v8/renderscript/Byte3;)V", "GetAddI8_Landroid_support_v8_renderscript_Byte3_Handler")]
+		public virtual unsafe void AddI8 (Byte3 vValue)
+		{
+			if (id_addI8_Landroid_support_v8_renderscript_Byte3_ == IntPtr.Zero)
+				id_addI8_Landroid_support_v8_renderscript_Byte3_ = JNIEnv.GetMethodID (class_ref, "addI8", "(Landroid/support/v8/renderscript/Byte3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI8_Landroid_support_v8_renderscript_Byte3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(Landroid/support/v8/renderscript/Byte3;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI8_Landroid_support_v8_renderscript_Byte3_Handler ()
 		{
 			if (cb_addI8_Landroid_support_v8_renderscript_Byte3_ == null)
@@ -535,6 +903,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addI8_Landroid_support_v8_renderscript_Byte4_;
 		static IntPtr id_addI8_Landroid_support_v8_renderscript_Byte4_;
 
+		[Register ("addI8", "(Landroid/support/v8/renderscript/Byte4;)V", "GetAddI8_Landroid_support_v8_renderscript_Byte4_Handler")]
+		public virtual unsafe void AddI8 (Byte4 vValue)
+		{
+			if (id_addI8_Landroid_support_v8_renderscript_Byte4_ == IntPtr.Zero)
+				id_addI8_Landroid_support_v8_renderscript_Byte4_ = JNIEnv.GetMethodID (class_ref, "addI8", "(Landroid/support/v8/renderscript/Byte4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI8_Landroid_support_v8_renderscript_Byte4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(Landroid/support/v8/renderscript/Byte4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddI8_Landroid_support_v8_renderscript_Byte4_Handler ()
 		{
 			if (cb_addI8_Landroid_support_v8_renderscript_Byte4_ == null)
@@ -551,6 +935,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addI8_B;
 		static IntPtr id_addI8_B;
+
+		[Register ("addI8", "(B)V", "GetAddI8_BHandler")]
+		public virtual unsafe void AddI8 (sbyte vValue)
+		{
+			if (id_addI8_B == IntPtr.Zero)
+				id_addI8_B = JNIEnv.GetMethodID (class_ref, "addI8", "(B)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addI8_B, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addI8", "(B)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddI8_BHandler ()
 		{
@@ -576,6 +976,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addMatrix_Landroid_support_v8_renderscript_Matrix2f_;
 		static IntPtr id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_;
 
+		[Register ("addMatrix", "(Landroid/support/v8/renderscript/Matrix2f;)V", "GetAddMatrix_Landroid_support_v8_renderscript_Matrix2f_Handler")]
+		public virtual unsafe void AddMatrix (Matrix2f vValue)
+		{
+			if (id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_ == IntPtr.Zero)
+				id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_ = JNIEnv.GetMethodID (class_ref, "addMatrix", "(Landroid/support/v8/renderscript/Matrix2f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addMatrix_Landroid_support_v8_renderscript_Matrix2f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMatrix", "(Landroid/support/v8/renderscript/Matrix2f;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddMatrix_Landroid_support_v8_renderscript_Matrix2f_Handler ()
 		{
 			if (cb_addMatrix_Landroid_support_v8_renderscript_Matrix2f_ == null)
@@ -593,6 +1009,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addMatrix_Landroid_support_v8_renderscript_Matrix3f_;
 		static IntPtr id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_;
 
+		[Register ("addMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetAddMatrix_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void AddMatrix (Matrix3f vValue)
+		{
+			if (id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "addMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addMatrix_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddMatrix_Landroid_support_v8_renderscript_Matrix3f_Handler ()
 		{
 			if (cb_addMatrix_Landroid_support_v8_renderscript_Matrix3f_ == null)
@@ -609,6 +1041,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addMatrix_Landroid_support_v8_renderscript_Matrix4f_;
 		static IntPtr id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_;
+
+		[Register ("addMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V", "GetAddMatrix_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void AddMatrix (Matrix4f vValue)
+		{
+			if (id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "addMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addMatrix_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddMatrix_Landroid_support_v8_renderscript_Matrix4f_Handler ()
 		{
@@ -630,6 +1078,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		/// </summary>
 		static Delegate cb_addObj_Landroid_support_v8_renderscript_BaseObj_;
 		static IntPtr id_addObj_Landroid_support_v8_renderscript_BaseObj_;
+
+		[Register ("addObj", "(Landroid/support/v8/renderscript/BaseObj;)V", "GetAddObj_Landroid_support_v8_renderscript_BaseObj_Handler")]
+		public virtual unsafe void AddObj (BaseObj objValue)
+		{
+			if (id_addObj_Landroid_support_v8_renderscript_BaseObj_ == IntPtr.Zero)
+				id_addObj_Landroid_support_v8_renderscript_BaseObj_ = JNIEnv.GetMethodID (class_ref, "addObj", "(Landroid/support/v8/renderscript/BaseObj;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (objValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addObj_Landroid_support_v8_renderscript_BaseObj_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addObj", "(Landroid/support/v8/renderscript/BaseObj;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddObj_Landroid_support_v8_renderscript_BaseObj_Handler ()
 		{
@@ -654,6 +1118,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU16_Landroid_support_v8_renderscript_Int2_;
 		static IntPtr id_addU16_Landroid_support_v8_renderscript_Int2_;
 
+		[Register ("addU16", "(Landroid/support/v8/renderscript/Int2;)V", "GetAddU16_Landroid_support_v8_renderscript_Int2_Handler")]
+		public virtual unsafe void AddU16 (Int2 vValue)
+		{
+			if (id_addU16_Landroid_support_v8_renderscript_Int2_ == IntPtr.Zero)
+				id_addU16_Landroid_support_v8_renderscript_Int2_ = JNIEnv.GetMethodID (class_ref, "addU16", "(Landroid/support/v8/renderscript/Int2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU16_Landroid_support_v8_renderscript_Int2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(Landroid/support/v8/renderscript/Int2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU16_Landroid_support_v8_renderscript_Int2_Handler ()
 		{
 			if (cb_addU16_Landroid_support_v8_renderscript_Int2_ == null)
@@ -670,6 +1150,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU16_Landroid_support_v8_renderscript_Int3_;
 		static IntPtr id_addU16_Landroid_support_v8_renderscript_Int3_;
+
+		[Register ("addU16", "(Landroid/support/v8/renderscript/Int3;)V", "GetAddU16_Landroid_support_v8_renderscript_Int3_Handler")]
+		public virtual unsafe void AddU16 (Int3 vValue)
+		{
+			if (id_addU16_Landroid_support_v8_renderscript_Int3_ == IntPtr.Zero)
+				id_addU16_Landroid_support_v8_renderscript_Int3_ = JNIEnv.GetMethodID (class_ref, "addU16", "(Landroid/support/v8/renderscript/Int3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU16_Landroid_support_v8_renderscript_Int3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(Landroid/support/v8/renderscript/Int3;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU16_Landroid_support_v8_renderscript_Int3_Handler ()
 		{
@@ -688,6 +1184,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU16_Landroid_support_v8_renderscript_Int4_;
 		static IntPtr id_addU16_Landroid_support_v8_renderscript_Int4_;
 
+		[Register ("addU16", "(Landroid/support/v8/renderscript/Int4;)V", "GetAddU16_Landroid_support_v8_renderscript_Int4_Handler")]
+		public virtual unsafe void AddU16 (Int4 vValue)
+		{
+			if (id_addU16_Landroid_support_v8_renderscript_Int4_ == IntPtr.Zero)
+				id_addU16_Landroid_support_v8_renderscript_Int4_ = JNIEnv.GetMethodID (class_ref, "addU16", "(Landroid/support/v8/renderscript/Int4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU16_Landroid_support_v8_renderscript_Int4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(Landroid/support/v8/renderscript/Int4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU16_Landroid_support_v8_renderscript_Int4_Handler ()
 		{
 			if (cb_addU16_Landroid_support_v8_renderscript_Int4_ == null)
@@ -704,6 +1216,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU16_I;
 		static IntPtr id_addU16_I;
+
+		[Register ("addU16", "(I)V", "GetAddU16_IHandler")]
+		public virtual unsafe void AddU16 (int vValue)
+		{
+			if (id_addU16_I == IntPtr.Zero)
+				id_addU16_I = JNIEnv.GetMethodID (class_ref, "addU16", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU16_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU16", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU16_IHandler ()
 		{
@@ -729,6 +1257,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU32_Landroid_support_v8_renderscript_Long2_;
 		static IntPtr id_addU32_Landroid_support_v8_renderscript_Long2_;
 
+		[Register ("addU32", "(Landroid/support/v8/renderscript/Long2;)V", "GetAddU32_Landroid_support_v8_renderscript_Long2_Handler")]
+		public virtual unsafe void AddU32 (Long2 vValue)
+		{
+			if (id_addU32_Landroid_support_v8_renderscript_Long2_ == IntPtr.Zero)
+				id_addU32_Landroid_support_v8_renderscript_Long2_ = JNIEnv.GetMethodID (class_ref, "addU32", "(Landroid/support/v8/renderscript/Long2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU32_Landroid_support_v8_renderscript_Long2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(Landroid/support/v8/renderscript/Long2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU32_Landroid_support_v8_renderscript_Long2_Handler ()
 		{
 			if (cb_addU32_Landroid_support_v8_renderscript_Long2_ == null)
@@ -745,6 +1289,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU32_Landroid_support_v8_renderscript_Long3_;
 		static IntPtr id_addU32_Landroid_support_v8_renderscript_Long3_;
+
+		[Register ("addU32", "(Landroid/support/v8/renderscript/Long3;)V", "GetAddU32_Landroid_support_v8_renderscript_Long3_Handler")]
+		public virtual unsafe void AddU32 (Long3 vValue)
+		{
+			if (id_addU32_Landroid_support_v8_renderscript_Long3_ == IntPtr.Zero)
+				id_addU32_Landroid_support_v8_renderscript_Long3_ = JNIEnv.GetMethodID (class_ref, "addU32", "(Landroid/support/v8/renderscript/Long3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU32_Landroid_support_v8_renderscript_Long3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(Landroid/support/v8/renderscript/Long3;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU32_Landroid_support_v8_renderscript_Long3_Handler ()
 		{
@@ -763,6 +1323,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU32_Landroid_support_v8_renderscript_Long4_;
 		static IntPtr id_addU32_Landroid_support_v8_renderscript_Long4_;
 
+		[Register ("addU32", "(Landroid/support/v8/renderscript/Long4;)V", "GetAddU32_Landroid_support_v8_renderscript_Long4_Handler")]
+		public virtual unsafe void AddU32 (Long4 vValue)
+		{
+			if (id_addU32_Landroid_support_v8_renderscript_Long4_ == IntPtr.Zero)
+				id_addU32_Landroid_support_v8_renderscript_Long4_ = JNIEnv.GetMethodID (class_ref, "addU32", "(Landroid/support/v8/renderscript/Long4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU32_Landroid_support_v8_renderscript_Long4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(Landroid/support/v8/renderscript/Long4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU32_Landroid_support_v8_renderscript_Long4_Handler ()
 		{
 			if (cb_addU32_Landroid_support_v8_renderscript_Long4_ == null)
@@ -779,6 +1355,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU32_J;
 		static IntPtr id_addU32_J;
+
+		[Register ("addU32", "(J)V", "GetAddU32_JHandler")]
+		public virtual unsafe void AddU32 (long vValue)
+		{
+			if (id_addU32_J == IntPtr.Zero)
+				id_addU32_J = JNIEnv.GetMethodID (class_ref, "addU32", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU32_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU32", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU32_JHandler ()
 		{
@@ -804,6 +1396,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU64_Landroid_support_v8_renderscript_Long2_;
 		static IntPtr id_addU64_Landroid_support_v8_renderscript_Long2_;
 
+		[Register ("addU64", "(Landroid/support/v8/renderscript/Long2;)V", "GetAddU64_Landroid_support_v8_renderscript_Long2_Handler")]
+		public virtual unsafe void AddU64 (Long2 vValue)
+		{
+			if (id_addU64_Landroid_support_v8_renderscript_Long2_ == IntPtr.Zero)
+				id_addU64_Landroid_support_v8_renderscript_Long2_ = JNIEnv.GetMethodID (class_ref, "addU64", "(Landroid/support/v8/renderscript/Long2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU64_Landroid_support_v8_renderscript_Long2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(Landroid/support/v8/renderscript/Long2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU64_Landroid_support_v8_renderscript_Long2_Handler ()
 		{
 			if (cb_addU64_Landroid_support_v8_renderscript_Long2_ == null)
@@ -820,6 +1428,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU64_Landroid_support_v8_renderscript_Long3_;
 		static IntPtr id_addU64_Landroid_support_v8_renderscript_Long3_;
+
+		[Register ("addU64", "(Landroid/support/v8/renderscript/Long3;)V", "GetAddU64_Landroid_support_v8_renderscript_Long3_Handler")]
+		public virtual unsafe void AddU64 (Long3 vValue)
+		{
+			if (id_addU64_Landroid_support_v8_renderscript_Long3_ == IntPtr.Zero)
+				id_addU64_Landroid_support_v8_renderscript_Long3_ = JNIEnv.GetMethodID (class_ref, "addU64", "(Landroid/support/v8/renderscript/Long3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU64_Landroid_support_v8_renderscript_Long3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(Landroid/support/v8/renderscript/Long3;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU64_Landroid_support_v8_renderscript_Long3_Handler ()
 		{
@@ -838,6 +1462,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU64_Landroid_support_v8_renderscript_Long4_;
 		static IntPtr id_addU64_Landroid_support_v8_renderscript_Long4_;
 
+		[Register ("addU64", "(Landroid/support/v8/renderscript/Long4;)V", "GetAddU64_Landroid_support_v8_renderscript_Long4_Handler")]
+		public virtual unsafe void AddU64 (Long4 vValue)
+		{
+			if (id_addU64_Landroid_support_v8_renderscript_Long4_ == IntPtr.Zero)
+				id_addU64_Landroid_support_v8_renderscript_Long4_ = JNIEnv.GetMethodID (class_ref, "addU64", "(Landroid/support/v8/renderscript/Long4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU64_Landroid_support_v8_renderscript_Long4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(Landroid/support/v8/renderscript/Long4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU64_Landroid_support_v8_renderscript_Long4_Handler ()
 		{
 			if (cb_addU64_Landroid_support_v8_renderscript_Long4_ == null)
@@ -854,6 +1494,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU64_J;
 		static IntPtr id_addU64_J;
+
+		[Register ("addU64", "(J)V", "GetAddU64_JHandler")]
+		public virtual unsafe void AddU64 (long vValue)
+		{
+			if (id_addU64_J == IntPtr.Zero)
+				id_addU64_J = JNIEnv.GetMethodID (class_ref, "addU64", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU64_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU64", "(J)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU64_JHandler ()
 		{
@@ -879,6 +1535,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU8_Landroid_support_v8_renderscript_Short2_;
 		static IntPtr id_addU8_Landroid_support_v8_renderscript_Short2_;
 
+		[Register ("addU8", "(Landroid/support/v8/renderscript/Short2;)V", "GetAddU8_Landroid_support_v8_renderscript_Short2_Handler")]
+		public virtual unsafe void AddU8 (Short2 vValue)
+		{
+			if (id_addU8_Landroid_support_v8_renderscript_Short2_ == IntPtr.Zero)
+				id_addU8_Landroid_support_v8_renderscript_Short2_ = JNIEnv.GetMethodID (class_ref, "addU8", "(Landroid/support/v8/renderscript/Short2;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU8_Landroid_support_v8_renderscript_Short2_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(Landroid/support/v8/renderscript/Short2;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU8_Landroid_support_v8_renderscript_Short2_Handler ()
 		{
 			if (cb_addU8_Landroid_support_v8_renderscript_Short2_ == null)
@@ -895,6 +1567,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU8_Landroid_support_v8_renderscript_Short3_;
 		static IntPtr id_addU8_Landroid_support_v8_renderscript_Short3_;
+
+		[Register ("addU8", "(Landroid/support/v8/renderscript/Short3;)V", "GetAddU8_Landroid_support_v8_renderscript_Short3_Handler")]
+		public virtual unsafe void AddU8 (Short3 vValue)
+		{
+			if (id_addU8_Landroid_support_v8_renderscript_Short3_ == IntPtr.Zero)
+				id_addU8_Landroid_support_v8_renderscript_Short3_ = JNIEnv.GetMethodID (class_ref, "addU8", "(Landroid/support/v8/renderscript/Short3;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU8_Landroid_support_v8_renderscript_Short3_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(Landroid/support/v8/renderscript/Short3;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU8_Landroid_support_v8_renderscript_Short3_Handler ()
 		{
@@ -913,6 +1601,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_addU8_Landroid_support_v8_renderscript_Short4_;
 		static IntPtr id_addU8_Landroid_support_v8_renderscript_Short4_;
 
+		[Register ("addU8", "(Landroid/support/v8/renderscript/Short4;)V", "GetAddU8_Landroid_support_v8_renderscript_Short4_Handler")]
+		public virtual unsafe void AddU8 (Short4 vValue)
+		{
+			if (id_addU8_Landroid_support_v8_renderscript_Short4_ == IntPtr.Zero)
+				id_addU8_Landroid_support_v8_renderscript_Short4_ = JNIEnv.GetMethodID (class_ref, "addU8", "(Landroid/support/v8/renderscript/Short4;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU8_Landroid_support_v8_renderscript_Short4_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(Landroid/support/v8/renderscript/Short4;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetAddU8_Landroid_support_v8_renderscript_Short4_Handler ()
 		{
 			if (cb_addU8_Landroid_support_v8_renderscript_Short4_ == null)
@@ -929,6 +1633,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_addU8_S;
 		static IntPtr id_addU8_S;
+
+		[Register ("addU8", "(S)V", "GetAddU8_SHandler")]
+		public virtual unsafe void AddU8 (short vValue)
+		{
+			if (id_addU8_S == IntPtr.Zero)
+				id_addU8_S = JNIEnv.GetMethodID (class_ref, "addU8", "(S)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addU8_S, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addU8", "(S)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAddU8_SHandler ()
 		{
@@ -950,6 +1670,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_align_I;
 		static IntPtr id_align_I;
+
+		[Register ("align", "(I)V", "GetAlign_IHandler")]
+		public virtual unsafe void Align (int vValue)
+		{
+			if (id_align_I == IntPtr.Zero)
+				id_align_I = JNIEnv.GetMethodID (class_ref, "align", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_align_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "align", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetAlign_IHandler ()
 		{
@@ -1035,6 +1771,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 		static Delegate cb_reset_I;
 		static IntPtr id_reset_I;
 
+		[Register ("reset", "(I)V", "GetReset_IHandler")]
+		public virtual unsafe void Reset (int iValue)
+		{
+			if (id_reset_I == IntPtr.Zero)
+				id_reset_I = JNIEnv.GetMethodID (class_ref, "reset", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (iValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_reset_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reset", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetReset_IHandler ()
 		{
 			if (cb_reset_I == null)
@@ -1054,6 +1806,22 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 
 		static Delegate cb_skip_I;
 		static IntPtr id_skip_I;
+
+		[Register ("skip", "(I)V", "GetSkip_IHandler")]
+		public virtual unsafe void Skip (int iValue)
+		{
+			if (id_skip_I == IntPtr.Zero)
+				id_skip_I = JNIEnv.GetMethodID (class_ref, "skip", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (iValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_skip_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "skip", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetSkip_IHandler ()
 		{

@@ -18,8 +18,42 @@ namespace Android.Support.V8.Renderscript {
 		static IntPtr id_execute;
 		static Delegate cb_setInput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_;
 		static IntPtr id_setInput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("setInput", "(Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Allocation;)V", "GetSetInput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetInput (Script.KernelID sValue, Allocation aValue)
+		{
+			if (id_setInput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setInput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setInput", "(Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (sValue);
+				__args [1] = new JValue (aValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setInput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInput", "(Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setOutput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_;
 		static IntPtr id_setOutput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("setOutput", "(Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Allocation;)V", "GetSetOutput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetOutput (Script.KernelID sValue, Allocation aValue)
+		{
+			if (id_setOutput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setOutput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setOutput", "(Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (sValue);
+				__args [1] = new JValue (aValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOutput_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutput", "(Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Wraps an existing Java object. The transfer argument decides whether this wrapper takes
 		/// ownership of the reference.
@@ -124,8 +158,51 @@ namespace Android.Support.V8.Renderscript {
 
 			static IntPtr id_ctor_Landroid_support_v8_renderscript_RenderScript_;
 			static IntPtr id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_FieldID_;
+
+		[Register ("addConnection", "(Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Script$FieldID;)V", "")]
+		public unsafe void AddConnection (Type p0, Script.KernelID p1, Script.FieldID p2)
+		{
+			if (id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_FieldID_ == IntPtr.Zero)
+				id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_FieldID_ = JNIEnv.GetMethodID (class_ref, "addConnection", "(Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Script$FieldID;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_FieldID_, __args);
+			} finally {
+			}
+		}
 			static IntPtr id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_KernelID_;
+
+		[Register ("addConnection", "(Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Script$KernelID;)V", "")]
+		public unsafe void AddConnection (Type p0, Script.KernelID p1, Script.KernelID p2)
+		{
+			if (id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_KernelID_ == IntPtr.Zero)
+				id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_KernelID_ = JNIEnv.GetMethodID (class_ref, "addConnection", "(Landroid/support/v8/renderscript/Type;Landroid/support/v8/renderscript/Script$KernelID;Landroid/support/v8/renderscript/Script$KernelID;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_addConnection_Landroid_support_v8_renderscript_Type_Landroid_support_v8_renderscript_Script_KernelID_Landroid_support_v8_renderscript_Script_KernelID_, __args);
+			} finally {
+			}
+		}
 			static IntPtr id_addKernel_Landroid_support_v8_renderscript_Script_KernelID_;
+
+		[Register ("addKernel", "(Landroid/support/v8/renderscript/Script$KernelID;)V", "")]
+		public unsafe void AddKernel (Script.KernelID p0)
+		{
+			if (id_addKernel_Landroid_support_v8_renderscript_Script_KernelID_ == IntPtr.Zero)
+				id_addKernel_Landroid_support_v8_renderscript_Script_KernelID_ = JNIEnv.GetMethodID (class_ref, "addKernel", "(Landroid/support/v8/renderscript/Script$KernelID;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_addKernel_Landroid_support_v8_renderscript_Script_KernelID_, __args);
+			} finally {
+			}
+		}
 			static IntPtr id_create;
 			/// <summary>
 			/// Internal: managed code only gets builders by wrapping existing Java objects.

@@ -13,10 +13,57 @@ namespace Android.Support.V8.Renderscript {
 		static Delegate cb_getKernelID;
 		static IntPtr id_getKernelID;
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
+
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsic3DLUT;", "")]
+		public static unsafe ScriptIntrinsic3DLUT Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsic3DLUT;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<ScriptIntrinsic3DLUT> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
 		static IntPtr id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation ain, Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setLUT_Landroid_support_v8_renderscript_Allocation_;
 		static IntPtr id_setLUT_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("setLUT", "(Landroid/support/v8/renderscript/Allocation;)V", "GetSetLUT_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetLUT (Allocation lut)
+		{
+			if (id_setLUT_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setLUT_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setLUT", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (lut);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLUT_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLUT", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 		protected ScriptIntrinsic3DLUT (global::System.IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		internal static IntPtr class_ref {

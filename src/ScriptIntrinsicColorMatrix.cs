@@ -23,12 +23,75 @@ namespace Android.Support.V8.Renderscript {
 		static Delegate cb_getKernelID;
 		static IntPtr id_getKernelID;
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
+
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicColorMatrix;", "")]
+		public static unsafe ScriptIntrinsicColorMatrix Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicColorMatrix;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<ScriptIntrinsicColorMatrix> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
 		static IntPtr id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation ain, Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_;
 		static IntPtr id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_;
+
+		[Register ("setColorMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V", "GetSetColorMatrix_Landroid_support_v8_renderscript_Matrix3f_Handler")]
+		public virtual unsafe void SetColorMatrix (Matrix3f mValue)
+		{
+			if (id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_ == IntPtr.Zero)
+				id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_ = JNIEnv.GetMethodID (class_ref, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColorMatrix_Landroid_support_v8_renderscript_Matrix3f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix3f;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_;
 		static IntPtr id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_;
+
+		[Register ("setColorMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V", "GetSetColorMatrix_Landroid_support_v8_renderscript_Matrix4f_Handler")]
+		public virtual unsafe void SetColorMatrix (Matrix4f mValue)
+		{
+			if (id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_ == IntPtr.Zero)
+				id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_ = JNIEnv.GetMethodID (class_ref, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColorMatrix_Landroid_support_v8_renderscript_Matrix4f_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorMatrix", "(Landroid/support/v8/renderscript/Matrix4f;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setGreyscale;
 		static IntPtr id_setGreyscale;
 		static Delegate cb_setRGBtoYUV;

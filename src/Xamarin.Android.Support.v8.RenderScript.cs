@@ -156,6 +156,20 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
 
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicConvolve3x3;", "")]
+		public static unsafe ScriptIntrinsicConvolve3x3 Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicConvolve3x3;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<ScriptIntrinsicConvolve3x3> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve3x3']/method[@name='forEach' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		static Delegate cb_forEach_Landroid_support_v8_renderscript_Allocation_;
 		/// <summary>
@@ -182,6 +196,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_forEach_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve3x3']/method[@name='setCoefficients' and count(parameter)=1 and parameter[1][@type='float[]']]"
 		static Delegate cb_setCoefficients_arrayF;
@@ -214,6 +244,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_setCoefficients_arrayF;
 
+		[Register ("setCoefficients", "([F)V", "GetSetCoefficients_arrayFHandler")]
+		public virtual unsafe void SetCoefficients (float[] vValue)
+		{
+			if (id_setCoefficients_arrayF == IntPtr.Zero)
+				id_setCoefficients_arrayF = JNIEnv.GetMethodID (class_ref, "setCoefficients", "([F)V");
+			IntPtr native_vValue = JNIEnv.NewArray (vValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCoefficients_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCoefficients", "([F)V"), __args);
+			} finally {
+				if (vValue != null) {
+				JNIEnv.CopyArray (native_vValue, vValue);
+				JNIEnv.DeleteLocalRef (native_vValue);
+			}
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve3x3']/method[@name='setInput' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		static Delegate cb_setInput_Landroid_support_v8_renderscript_Allocation_;
 		/// <summary>
@@ -240,6 +291,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_setInput_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("setInput", "(Landroid/support/v8/renderscript/Allocation;)V", "GetSetInput_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetInput (Allocation ain)
+		{
+			if (id_setInput_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setInput_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setInput", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ain);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setInput_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInput", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 	}
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve5x5']"
 	[global::Android.Runtime.Register ("android/support/v8/renderscript/ScriptIntrinsicConvolve5x5", DoNotGenerateAcw=true)]
@@ -360,6 +427,20 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
 
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicConvolve5x5;", "")]
+		public static unsafe ScriptIntrinsicConvolve5x5 Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicConvolve5x5;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<ScriptIntrinsicConvolve5x5> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve5x5']/method[@name='forEach' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		static Delegate cb_forEach_Landroid_support_v8_renderscript_Allocation_;
 		static Delegate GetForEach_Landroid_support_v8_renderscript_Allocation_Handler ()
@@ -381,6 +462,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_forEach_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve5x5']/method[@name='setCoefficients' and count(parameter)=1 and parameter[1][@type='float[]']]"
 		static Delegate cb_setCoefficients_arrayF;
@@ -407,6 +504,27 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_setCoefficients_arrayF;
 
+		[Register ("setCoefficients", "([F)V", "GetSetCoefficients_arrayFHandler")]
+		public virtual unsafe void SetCoefficients (float[] vValue)
+		{
+			if (id_setCoefficients_arrayF == IntPtr.Zero)
+				id_setCoefficients_arrayF = JNIEnv.GetMethodID (class_ref, "setCoefficients", "([F)V");
+			IntPtr native_vValue = JNIEnv.NewArray (vValue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_vValue);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCoefficients_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCoefficients", "([F)V"), __args);
+			} finally {
+				if (vValue != null) {
+				JNIEnv.CopyArray (native_vValue, vValue);
+				JNIEnv.DeleteLocalRef (native_vValue);
+			}
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicConvolve5x5']/method[@name='setInput' and count(parameter)=1 and parameter[1][@type='android.support.v8.renderscript.Allocation']]"
 		static Delegate cb_setInput_Landroid_support_v8_renderscript_Allocation_;
 		static Delegate GetSetInput_Landroid_support_v8_renderscript_Allocation_Handler ()
@@ -428,6 +546,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_setInput_Landroid_support_v8_renderscript_Allocation_;
+
+		[Register ("setInput", "(Landroid/support/v8/renderscript/Allocation;)V", "GetSetInput_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void SetInput (Allocation ain)
+		{
+			if (id_setInput_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_setInput_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "setInput", "(Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ain);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setInput_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setInput", "(Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
 	}
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']"
 	[global::Android.Runtime.Register ("android/support/v8/renderscript/ScriptIntrinsicLUT", DoNotGenerateAcw=true)]
@@ -515,6 +649,20 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_;
 
+		[Register ("create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicLUT;", "")]
+		public static unsafe ScriptIntrinsicLUT Create (RenderScript rs, Element e)
+		{
+			if (id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ == IntPtr.Zero)
+				id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/support/v8/renderscript/RenderScript;Landroid/support/v8/renderscript/Element;)Landroid/support/v8/renderscript/ScriptIntrinsicLUT;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (rs);
+				__args [1] = new JValue (e);
+				return global::Java.Lang.Object.GetObject<ScriptIntrinsicLUT> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_support_v8_renderscript_RenderScript_Landroid_support_v8_renderscript_Element_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='forEach' and count(parameter)=2 and parameter[1][@type='android.support.v8.renderscript.Allocation'] and parameter[2][@type='android.support.v8.renderscript.Allocation']]"
 		static Delegate cb_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
 		/// <summary>
@@ -543,6 +691,23 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_;
 
+		[Register ("forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V", "GetForEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_Handler")]
+		public virtual unsafe void ForEach (Allocation ain, Allocation aout)
+		{
+			if (id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ == IntPtr.Zero)
+				id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_ = JNIEnv.GetMethodID (class_ref, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ain);
+				__args [1] = new JValue (aout);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_forEach_Landroid_support_v8_renderscript_Allocation_Landroid_support_v8_renderscript_Allocation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "forEach", "(Landroid/support/v8/renderscript/Allocation;Landroid/support/v8/renderscript/Allocation;)V"), __args);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setAlpha' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		static Delegate cb_setAlpha_II;
 		/// <summary>
@@ -568,6 +733,23 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_setAlpha_II;
 
+		[Register ("setAlpha", "(II)V", "GetSetAlpha_IIHandler")]
+		public virtual unsafe void SetAlpha (int index, int value)
+		{
+			if (id_setAlpha_II == IntPtr.Zero)
+				id_setAlpha_II = JNIEnv.GetMethodID (class_ref, "setAlpha", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAlpha_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAlpha", "(II)V"), __args);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setBlue' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		static Delegate cb_setBlue_II;
 		/// <summary>
@@ -591,6 +773,23 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_setBlue_II;
+
+		[Register ("setBlue", "(II)V", "GetSetBlue_IIHandler")]
+		public virtual unsafe void SetBlue (int index, int value)
+		{
+			if (id_setBlue_II == IntPtr.Zero)
+				id_setBlue_II = JNIEnv.GetMethodID (class_ref, "setBlue", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBlue_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBlue", "(II)V"), __args);
+			} finally {
+			}
+		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setGreen' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		static Delegate cb_setGreen_II;
@@ -616,6 +815,23 @@ namespace Android.Support.V8.Renderscript {
 
 		static IntPtr id_setGreen_II;
 
+		[Register ("setGreen", "(II)V", "GetSetGreen_IIHandler")]
+		public virtual unsafe void SetGreen (int index, int value)
+		{
+			if (id_setGreen_II == IntPtr.Zero)
+				id_setGreen_II = JNIEnv.GetMethodID (class_ref, "setGreen", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setGreen_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGreen", "(II)V"), __args);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v8.renderscript']/class[@name='ScriptIntrinsicLUT']/method[@name='setRed' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		static Delegate cb_setRed_II;
 		/// <summary>
@@ -640,5 +856,22 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		static IntPtr id_setRed_II;
+
+		[Register ("setRed", "(II)V", "GetSetRed_IIHandler")]
+		public virtual unsafe void SetRed (int index, int value)
+		{
+			if (id_setRed_II == IntPtr.Zero)
+				id_setRed_II = JNIEnv.GetMethodID (class_ref, "setRed", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRed_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRed", "(II)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
