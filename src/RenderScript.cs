@@ -20,5 +20,20 @@ namespace Android.Support.V8.Renderscript {
 		}
 
 		protected RenderScript (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_create_Landroid_content_Context_;
+		[Register ("create", "(Landroid/content/Context;)Landroid/support/v8/renderscript/RenderScript;", "")]
+		public static unsafe RenderScript Create (global::Android.Content.Context ctx)
+		{
+			if (id_create_Landroid_content_Context_ == IntPtr.Zero)
+				id_create_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "create", "(Landroid/content/Context;)Landroid/support/v8/renderscript/RenderScript;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (ctx);
+				return global::Java.Lang.Object.GetObject<RenderScript> (JNIEnv.CallStaticObjectMethod (class_ref, id_create_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 	}
 }

@@ -1,0 +1,51 @@
+using Android.Content;
+using Android.Graphics;
+using Android.Support.V8.Renderscript;
+using Xunit;
+
+public class AllocationTests
+{
+	static readonly RenderScript rs = RenderScript.Create (new Context ());
+
+	[Fact]
+	public void SizedAllocationHoldsTheIntsCopiedIn ()
+	{
+		var a = Allocation.CreateSized (rs, Element.I32 (rs), 4);
+		Assert.Equal (16, a.BytesSize);
+		Assert.Equal (4, a.Type.Count);
+		Assert.Equal (Allocation.UsageScript, a.Usage);
+		a.CopyFrom (new [] { 1, -2, 3, int.MaxValue });
+		var back = new int [4];
+		a.CopyTo (back);
+		Assert.Equal (new [] { 1, -2, 3, int.MaxValue }, back);
+	}
+
+	[Fact]
+	public void BitmapPixelsSurviveTheRoundTrip ()
+	{
+		var src = Bitmap.CreateBitmap (3, 2);
+		for (int y = 0; y < 2; y++)
+			for (int x = 0; x < 3; x++)
+				src.SetPixel (x, y, unchecked ((int) 0x80000000) | (x * 40) << 16 | (y * 90) << 8 | (x + y));
+		var a = Allocation.CreateFromBitmap (rs, src);
+		Assert.Equal (3, a.Type.X);
+		Assert.Equal (2, a.Type.Y);
+		var dst = Bitmap.CreateBitmap (3, 2);
+		a.CopyTo (dst);
+		for (int y = 0; y < 2; y++)
+			for (int x = 0; x < 3; x++)
+				Assert.Equal (src.GetPixel (x, y), dst.GetPixel (x, y));
+		var bytes = new byte [a.BytesSize];
+		a.CopyTo (bytes);
+		Assert.Equal (new byte [] { 40, 0, 1, 0x80 }, bytes [4..8]);
+	}
+
+	[Fact]
+	public void AnArrayTooSmallForTheAllocationThrows ()
+	{
+		var a = Allocation.CreateTyped (rs, Type.CreateXY (rs, Element.U8_4 (rs), 2, 2));
+		var e = Assert.Throws<Java.Lang.Throwable> (() => a.CopyFrom (new byte [15]));
+		Assert.Equal ("android.support.v8.renderscript.RSIllegalArgumentException", e.JavaClassName);
+		Assert.Throws<Java.Lang.Throwable> (() => a.CopyTo (new int [3]));
+	}
+}
