@@ -26,7 +26,7 @@ namespace Java.Lang
 		static readonly object sync = new object ();
 		static readonly Dictionary<int, List<WeakReference<Object>>> peers = new Dictionary<int, List<WeakReference<Object>>> ();
 		static Dictionary<string, System.Type> bound;
-		static IntPtr java_class_handle, id_identityHashCode, id_getName;
+		static IntPtr java_class_handle, system_class_handle, id_identityHashCode, id_getName;
 
 		IntPtr handle;
 		int identity;
@@ -73,14 +73,10 @@ namespace Java.Lang
 
 		static int IdentityHash (IntPtr obj)
 		{
-			var system = JNIEnv.FindClass ("java/lang/System");
-			try {
-				if (id_identityHashCode == IntPtr.Zero)
-					id_identityHashCode = JNIEnv.GetStaticMethodID (system, "identityHashCode", "(Ljava/lang/Object;)I");
-				return JNIEnv.CallStaticIntMethod (system, id_identityHashCode, new JValue (obj));
-			} finally {
-				JNIEnv.DeleteLocalRef (system);
-			}
+			var system = JNIEnv.FindClass ("java/lang/System", ref system_class_handle);
+			if (id_identityHashCode == IntPtr.Zero)
+				id_identityHashCode = JNIEnv.GetStaticMethodID (system, "identityHashCode", "(Ljava/lang/Object;)I");
+			return JNIEnv.CallStaticIntMethod (system, id_identityHashCode, new JValue (obj));
 		}
 
 		static Object PeerOf (IntPtr obj)
