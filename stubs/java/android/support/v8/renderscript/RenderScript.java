@@ -4,6 +4,8 @@ package android.support.v8.renderscript;
 import android.content.Context;
 
 public class RenderScript {
+    final java.util.HashMap<Type, byte[]> mSurfaces = new java.util.HashMap<>();
+
     private RenderScript() {}
 
     public static RenderScript create(Context ctx) {
