@@ -6,6 +6,21 @@ namespace Android.Support.V8.Renderscript {	[global::Android.Runtime.RegisterAtt
 	{
 		static IntPtr id_ctor_I;
 
+		[Register (".ctor", "(I)V", "")]
+		public unsafe FieldPacker (int len) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			if (id_ctor_I == IntPtr.Zero)
+				id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (len);
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// The runtime calls this constructor to wrap a Java instance that already exists. transfer
 		/// says whether this wrapper now owns javaReference or must not release it.

@@ -53,6 +53,21 @@ namespace Android.Support.V8.Renderscript
 
 		static IntPtr id_ctor_I;
 
+		[Register (".ctor", "(I)V", "")]
+		public unsafe FieldPackerThunker (int len) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+			if (id_ctor_I == IntPtr.Zero)
+				id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (len);
+				SetHandle (JNIEnv.NewObject (class_ref, id_ctor_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// The delegate is built once and reused, so one marshalling stub serves every Java call to
 		/// getPos.

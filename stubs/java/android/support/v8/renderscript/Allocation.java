@@ -274,4 +274,19 @@ public class Allocation extends BaseObj {
         byte[] s = mRS.mSurfaces.get(mType);
         if (s != null) System.arraycopy(s, 0, mData, 0, Math.min(s.length, mData.length));
     }
+
+    // The packed bytes fill whole cells from xoff on.
+    public void setFromFieldPacker(int xoff, FieldPacker fp) {
+        byte[] d = fp.getData();
+        if (d.length % esize() != 0) throw new RSIllegalArgumentException("Field packer length " + d.length + " not divisible by element size " + esize() + ".");
+        copyArray(xoff, 0, 0, d.length / esize(), 1, 1, d);
+    }
+
+    // The packed bytes fill component number component of the cell at xoff, components being the packer's size.
+    public void setFromFieldPacker(int xoff, int component, FieldPacker fp) {
+        byte[] d = fp.getData();
+        checkRange(xoff, 0, 0, 1, 1, 1, levelCells(0), 1, 1);
+        if (component < 0 || (component + 1) * d.length > esize()) throw new RSIllegalArgumentException("Component number " + component + " out of range.");
+        System.arraycopy(d, 0, mData, xoff * esize() + component * d.length, d.length);
+    }
 }
