@@ -205,9 +205,24 @@ namespace Android.Support.V8.Renderscript {
 		}
 			static IntPtr id_create;
 			/// <summary>
-			/// Internal: managed code only gets builders by wrapping existing Java objects.
+			/// Internal: wraps an existing Java builder.
 			/// </summary>
 			internal Builder (global::System.IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			[Register (".ctor", "(Landroid/support/v8/renderscript/RenderScript;)V", "")]
+			public unsafe Builder (RenderScript rs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+					return;
+				if (id_ctor_Landroid_support_v8_renderscript_RenderScript_ == IntPtr.Zero)
+					id_ctor_Landroid_support_v8_renderscript_RenderScript_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v8/renderscript/RenderScript;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rs);
+					SetHandle (JNIEnv.NewObject (class_ref, id_ctor_Landroid_support_v8_renderscript_RenderScript_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 
 			internal static IntPtr class_ref {
 				get {
