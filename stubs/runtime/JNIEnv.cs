@@ -12,6 +12,9 @@ namespace Android.Runtime
 	{
 		static IntPtr E => Jvm.Env;
 
+		/// <summary>The calling thread's JNIEnv*, as the host hands it to the n_ callbacks.</summary>
+		public static IntPtr Handle => E;
+
 		static IntPtr Check (IntPtr result)
 		{
 			CheckException ();
