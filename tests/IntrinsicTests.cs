@@ -66,6 +66,9 @@ public class IntrinsicTests
 		cm.SetColorMatrix (new Matrix3f (new float [] { 0, 1, 0, 0, 0, 1, 1, 0, 0 }));
 		cm.ForEach (ain, aout);
 		Assert.Equal (new byte [] { 30, 10, 20, 40, 50, 200, 100, 255 }, Cells (aout));
+		// In place, each cell is read whole before it is written.
+		cm.ForEach (ain, ain);
+		Assert.Equal (new byte [] { 30, 10, 20, 40, 50, 200, 100, 255 }, Cells (ain));
 	}
 
 	[Fact]
