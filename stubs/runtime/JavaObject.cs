@@ -201,7 +201,9 @@ namespace Java.Lang
 		internal static Throwable FromJava (IntPtr exception)
 		{
 			var kls = JNIEnv.GetObjectClass (exception);
-			var name = JNIEnv.GetString (JNIEnv.CallObjectMethod (kls, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (kls), "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			var classClass = JNIEnv.GetObjectClass (kls);
+			var name = JNIEnv.GetString (JNIEnv.CallObjectMethod (kls, JNIEnv.GetMethodID (classClass, "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (classClass);
 			var text = JNIEnv.GetString (JNIEnv.CallObjectMethod (exception, JNIEnv.GetMethodID (kls, "toString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (kls);
 			JNIEnv.DeleteLocalRef (exception);
