@@ -13,17 +13,15 @@ namespace Android.Support.V8.Renderscript
 		{
 			public static MipmapControl ValueOf (string value)
 			{
-				var method = IntPtr.Zero;
-				var results = default(IntPtr);
 				// The Java string is a local reference owned here, so the finally block deletes it
 				// whether the call returns or throws.
 				var arg = JNIEnv.NewString (value);
 				try
 				{
-					method = JNIEnv.GetStaticMethodID (Android.Support.V8.Renderscript.Allocation.MipmapControl.class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;");
+					var method = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;");
 
-					results = JNIEnv.CallStaticObjectMethod (Android.Support.V8.Renderscript.Allocation.MipmapControl.class_ref, method, new JValue (arg));
-					if (Android.Runtime.JNIEnv.IsSameObject (results, IntPtr.Zero))
+					var results = JNIEnv.CallStaticObjectMethod (class_ref, method, new JValue (arg));
+					if (JNIEnv.IsSameObject (results, IntPtr.Zero))
 						return null;
 
 					return Java.Lang.Object.GetObject<MipmapControl> (results, JniHandleOwnership.TransferLocalRef);
