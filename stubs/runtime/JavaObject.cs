@@ -124,7 +124,7 @@ namespace Java.Lang
 		{
 			var kls = JNIEnv.GetObjectClass (handle);
 			while (kls != IntPtr.Zero) {
-				var name = ClassName (kls);
+				var name = ClassName (kls).Replace ('.', '/');
 				var next = JNIEnv.GetSuperclass (kls);
 				JNIEnv.DeleteLocalRef (kls);
 				kls = next;
@@ -138,13 +138,14 @@ namespace Java.Lang
 			return type;
 		}
 
-		static string ClassName (IntPtr kls)
+		/// <summary>The Java class's dotted name, as Class.getName gives it.</summary>
+		internal static string ClassName (IntPtr kls)
 		{
 			var classClass = JNIEnv.GetObjectClass (kls);
 			if (id_getName == IntPtr.Zero)
 				id_getName = JNIEnv.GetMethodID (classClass, "getName", "()Ljava/lang/String;");
 			JNIEnv.DeleteLocalRef (classClass);
-			return JNIEnv.GetString (JNIEnv.CallObjectMethod (kls, id_getName), JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (kls, id_getName), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Dictionary<string, System.Type> Bound ()
@@ -201,9 +202,7 @@ namespace Java.Lang
 		internal static Throwable FromJava (IntPtr exception)
 		{
 			var kls = JNIEnv.GetObjectClass (exception);
-			var classClass = JNIEnv.GetObjectClass (kls);
-			var name = JNIEnv.GetString (JNIEnv.CallObjectMethod (kls, JNIEnv.GetMethodID (classClass, "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.DeleteLocalRef (classClass);
+			var name = Object.ClassName (kls);
 			var text = JNIEnv.GetString (JNIEnv.CallObjectMethod (exception, JNIEnv.GetMethodID (kls, "toString", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (kls);
 			JNIEnv.DeleteLocalRef (exception);
