@@ -25,8 +25,9 @@ public final class ScriptIntrinsicColorMatrix extends ScriptIntrinsic {
 
     public void forEach(Allocation ain, Allocation aout) {
         checkSameShape(ain, aout);
+        byte[] cell = new byte[4];
         for (int i = 0; i < ain.levelCells(0) * 4; i += 4) {
-            byte[] cell = java.util.Arrays.copyOfRange(ain.mData, i, i + 4);
+            System.arraycopy(ain.mData, i, cell, 0, 4);
             for (int row = 0; row < 4; row++) {
                 double v = 0;
                 for (int col = 0; col < 4; col++) v += mMat[col * 4 + row] * (cell[col] & 0xff);
