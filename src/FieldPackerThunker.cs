@@ -117,13 +117,11 @@ namespace Android.Support.V8.Renderscript
 					id_getPos = JNIEnv.GetMethodID (class_ref, "getPos", "()I");
 				try {
 
-					// Every wrapper uses this split. When the runtime type is
-					// exactly FieldPackerThunker, a normal virtual JNI call is
-					// used. A managed subclass takes the non-virtual call on
-					// ThresholdClass. A virtual call from a subclass instance
-					// would come back through the registered handler into the
-					// managed override, so an override that calls base would
-					// re-enter itself without end.
+					// Every wrapper uses this split. When the runtime type is exactly
+					// FieldPackerThunker, a normal virtual JNI call is used. A managed subclass
+					// takes the non-virtual call on ThresholdClass. A virtual call from a subclass
+					// instance would come back through the registered handler into the managed
+					// override, so an override that calls base would re-enter itself without end.
 					if (GetType () == ThresholdType)
 						return JNIEnv.CallIntMethod (Handle, id_getPos);
 					else
