@@ -18,9 +18,10 @@ namespace Android.Support.V8.Renderscript
 				var arg = JNIEnv.NewString (value);
 				try
 				{
-					var method = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;");
+					if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+						id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Landroid/support/v8/renderscript/Allocation$MipmapControl;");
 
-					var results = JNIEnv.CallStaticObjectMethod (class_ref, method, new JValue (arg));
+					var results = JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, new JValue (arg));
 					if (JNIEnv.IsSameObject (results, IntPtr.Zero))
 						return null;
 
